@@ -1,0 +1,12 @@
+namespace ValriRex.Foco.Backend.DTOs.DTOs;
+
+#region Update
+public class UpdateEmpresaDto
+{
+    public string? NomeEmpresa { get; set; }
+    /// <summary>
+    /// Null means the flag was not sent.
+    /// </summary>
+    public bool? Ativo { get; set; }
+}
+#endregion

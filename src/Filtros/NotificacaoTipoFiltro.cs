@@ -1,0 +1,9 @@
+namespace ValriRex.Foco.Backend.DTOs.Filtros;
+
+public class NotificacaoTipoFiltro
+{
+    /// <summary>
+    /// Null returns both active and inactive notification types.
+    /// </summary>
+    public bool? Ativo { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace ValriRex.Foco.Backend.DTOs.Ordenacoes;
+
+/// <summary>
+/// Sort fields for leave listings.
+/// </summary>
+public enum CampoOrdenacaoAfastamentoFerias
+{
+    DataInicio,
+    DataFim,
+    NomeCompleto,
+}

@@ -1,0 +1,10 @@
+namespace ValriRex.Foco.Backend.DTOs.Ordenacoes;
+
+/// <summary>
+/// Sort fields for companies.
+/// </summary>
+public enum CampoOrdenacaoEmpresa
+{
+    IdEmp,
+    Nome,
+}

@@ -1,0 +1,9 @@
+namespace ValriRex.Foco.Backend.DTOs.Ordenacoes;
+
+/// <summary>
+/// Sort fields for dependents.
+/// </summary>
+public enum CampoOrdenacaoFuncionarioDependente
+{
+    NomeCompleto,
+}
