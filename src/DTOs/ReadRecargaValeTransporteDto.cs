@@ -120,7 +120,7 @@ namespace ValriRex.Foco.Backend.DTOs.DTOs
                 Type tipoAnalise = tipoBase;
                 // Only generic enumerables with a type argument are unwrapped. Any other type is
                 // inspected as it is.
-                if (tipoBase.ImplementsGenericInterface(typeof(IEnumerable<>)) && tipoBase.GenericTypeArguments.Length > 0)
+                if (tipoBase.GetGenericInterface(typeof(IEnumerable<>)) != null && tipoBase.GenericTypeArguments.Length > 0)
                 {
                     tipoAnalise = tipoBase.GenericTypeArguments[0];
                 }

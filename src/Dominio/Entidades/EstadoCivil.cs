@@ -1,0 +1,10 @@
+namespace ValriRex.Foco.Backend.Dominio.Entidades;
+
+/// <summary>
+/// Estado civil.
+/// </summary>
+public class EstadoCivil
+{
+    public int Idestadocivil { get; set; }
+    public string? Descricao { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace ValriRex.Foco.Backend.Dominio.Entidades;
+
+/// <summary>
+/// País.
+/// </summary>
+public class Pais
+{
+    public int Idpais { get; set; }
+    public string? Descricao { get; set; }
+}

@@ -1,0 +1,20 @@
+using ValriRex.Foco.Backend.Dominio.Entidades;
+
+namespace ValriRex.Foco.Backend.Dominio.Views;
+
+/// <summary>
+/// View da posição ativa de um funcionário.
+/// </summary>
+public class FuncionarioPosicaoAtivo
+{
+    public int Idposicao { get; set; }
+    public int Idfuncionario { get; set; }
+    public int Idcargo { get; set; }
+    public int Iddepartamento { get; set; }
+    public int Idemp { get; set; }
+    public decimal? Valorsalario { get; set; }
+    public DateTime? Datainicio { get; set; }
+    public Cargo IdcargoNavigation { get; set; } = null!;
+    public Departamento IddepartamentoNavigation { get; set; } = null!;
+    public Empresa IdempNavigation { get; set; } = null!;
+}
