@@ -24,7 +24,10 @@ public static class EntidadeIncludes
             foreach (PropertyInfo propriedade in propriedades.Where(p => p.PropertyType == tipoBusca.Tipo))
             {
                 lista.Add(propriedade.Name);
-                lista.AddRange((tipoBusca.ListaIncludes ?? new()).Select(include => propriedade.Name + "." + include));
+                if (tipoBusca.ListaIncludes is not null)
+                {
+                    lista.AddRange(tipoBusca.ListaIncludes.Select(include => propriedade.Name + "." + include));
+                }
                 if (tipoBusca.ListaOutroTipo is not null)
                 {
                     lista.AddRange(GerarIncludes(tipoBusca.Tipo, tipoBusca.ListaOutroTipo).Select(include => propriedade.Name + "." + include));
