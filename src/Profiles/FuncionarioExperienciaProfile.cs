@@ -10,11 +10,12 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
         {
             CreateMap<FuncionarioExperiencia, ReadFuncionarioExperienciaDto>()
                 .ForMember(dest => dest.NomeCompletoFuncionario, opt => opt.MapFrom(src => src.FuncionarioNavigation.Nomecompleto));
-            // Creating or updating a probation record always resets confirmation to false.
+            // Creating a probation record always starts it unconfirmed; an update takes the flag it
+            // carries, and false when it carries none.
             CreateMap<CreateFuncionarioExperienciaDto, FuncionarioExperiencia>()
                 .ForMember(dest => dest.IsEfetivado, opt => opt.MapFrom(src => false));
             CreateMap<UpdateFuncionarioExperienciaDto, FuncionarioExperiencia>()
-                .ForMember(dest => dest.IsEfetivado, opt => opt.MapFrom(src => false));
+                .ForMember(dest => dest.IsEfetivado, opt => opt.MapFrom(src => src.IsEfetivado ?? false));
             // Reverse map lets an existing record be turned into an update payload.
             CreateMap<FuncionarioExperiencia, UpdateFuncionarioExperienciaDto>();
             // A confirmation request becomes an update payload with confirmation forced to true.

@@ -22,14 +22,14 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
                     opt => opt.MapFrom(src => src.NotificacaoTipoNavigation.Descricao)
                 );
             CreateMap<CreateNotificacaoDto, Notificacao>();
-            // The viewed flag is mapped back from the destination, so this map leaves it
-            // unchanged.
+            // The viewed flag comes from the payload; when the payload leaves it out, the stored
+            // flag stays.
             CreateMap<UpdateVisualizadoNotificacaoDto, Notificacao>()
                 .ForMember(
                     dest => dest.IsVisualizado,
                     opt => opt.MapFrom((src, dest) =>
                     {
-                        return ((Notificacao) dest).IsVisualizado;
+                        return src.IsVisualizado ?? ((Notificacao) dest).IsVisualizado;
                     })
                 );
         }

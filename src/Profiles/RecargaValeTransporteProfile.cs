@@ -46,9 +46,9 @@ public class RecargaValeTransporteProfile : Profile
         CreateMap<UpdateRecargaValeTransporteDto, Recargavaletransporte>()
             .ForMember(dest => dest.Ativo, opt => opt.Ignore());
 
-        // Ativo is ignored here as in the map above, so no update request changes the active flag
-        // through these mappings; that flag needs its own handling.
+        // This payload exists to switch the active flag, so Ativo is taken from it; when it is left
+        // out, the stored flag stays.
         CreateMap<UpdateRecargaValeTransporteDto_Ativo, Recargavaletransporte>()
-            .ForMember(dest => dest.Ativo, opt => opt.Ignore());
+            .ForMember(dest => dest.Ativo, opt => opt.MapFrom((src, dest) => src.Ativo ?? dest.Ativo));
     }
 }

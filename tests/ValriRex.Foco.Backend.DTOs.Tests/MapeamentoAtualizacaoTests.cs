@@ -18,7 +18,7 @@ public class MapeamentoAtualizacaoTests
     }
 
     [Fact]
-    public void PermissaoTipoDeCartaoENotificacaoGuardamAFlagGuardada()
+    public void PermissaoETipoDeCartaoGuardamAFlagGuardada()
     {
         var permissao = new Permissao { Idpermissao = 1, Descricao = "Ler", Ativo = true };
         Mapper.Map(new UpdatePermissaoDto { Descricao = "Editar", Ativo = false }, permissao);
@@ -27,10 +27,22 @@ public class MapeamentoAtualizacaoTests
         var tipoCartao = new Funcionariovaletransportetipocartao { Idtipocartao = 1, Descricao = "Comum", Ativo = false };
         Mapper.Map(new UpdateFuncionarioValeTransporteTipoCartaoDto { Descricao = "Bilhete Único", Ativo = true }, tipoCartao);
         Assert.Equal(("Bilhete Único", false), (tipoCartao.Descricao, tipoCartao.Ativo));
+    }
 
+    [Fact]
+    public void FlagDoPayloadProprioMudaEOmitidaGuardaAGuardada()
+    {
         var notificacao = new Notificacao { IdNotificacao = 1, IsVisualizado = false };
         Mapper.Map(new UpdateVisualizadoNotificacaoDto { IsVisualizado = true }, notificacao);
-        Assert.False(notificacao.IsVisualizado);
+        Assert.True(notificacao.IsVisualizado);
+        Mapper.Map(new UpdateVisualizadoNotificacaoDto(), notificacao);
+        Assert.True(notificacao.IsVisualizado);
+
+        var recarga = new Recargavaletransporte { Idrecarga = 1, Ativo = true };
+        Mapper.Map(new UpdateRecargaValeTransporteDto_Ativo { Ativo = false }, recarga);
+        Assert.Equal(false, recarga.Ativo);
+        Mapper.Map(new UpdateRecargaValeTransporteDto_Ativo(), recarga);
+        Assert.Equal(false, recarga.Ativo);
     }
 
     [Fact]
@@ -39,8 +51,6 @@ public class MapeamentoAtualizacaoTests
         var recarga = new Recargavaletransporte { Idrecarga = 1, Idemp = 4, Ativo = true, Quantidadedias = 20 };
         Mapper.Map(new UpdateRecargaValeTransporteDto { DataInicio = new DateTime(2024, 4, 1), QuantidadeDias = 21 }, recarga);
         Assert.Equal((new DateTime(2024, 4, 1), 21, 4, true), (recarga.Datainicio!.Value, recarga.Quantidadedias!.Value, recarga.Idemp!.Value, recarga.Ativo!.Value));
-        Mapper.Map(new UpdateRecargaValeTransporteDto_Ativo { Ativo = false }, recarga);
-        Assert.Equal(true, recarga.Ativo);
 
         var perfil = new UsuarioPerfil { IdPerfil = 2, Descricao = "RH", Ativo = true };
         Mapper.Map(new UpdateUsuarioPerfilDto { Descricao = "Pessoal", Ativo = false }, perfil);
@@ -98,7 +108,7 @@ public class MapeamentoAtualizacaoTests
     }
 
     [Fact]
-    public void EfetivacaoViraAtualizacaoComIsEfetivadoTrue()
+    public void EfetivacaoViraAtualizacaoComIsEfetivadoTrueEFicaGuardada()
     {
         var experiencia = new FuncionarioExperiencia { IdExperiencia = 1, DataInicio = new DateTime(2024, 1, 2), DataLimite01 = new DateTime(2024, 2, 15) };
         var atualizacao = Mapper.Map<UpdateFuncionarioExperienciaDto>(experiencia);
@@ -107,5 +117,7 @@ public class MapeamentoAtualizacaoTests
 
         Assert.Equal(true, atualizacao.IsEfetivado);
         Assert.Equal((new DateTime(2024, 1, 2), new DateTime(2024, 2, 15)), (atualizacao.DataInicio, atualizacao.DataLimite01!.Value));
+        Mapper.Map(atualizacao, experiencia);
+        Assert.True(experiencia.IsEfetivado);
     }
 }

@@ -74,7 +74,7 @@ public class MapeamentoCriacaoTests
     public void ExperienciaComecaNaoEfetivada()
     {
         Assert.False(Mapper.Map<FuncionarioExperiencia>(new CreateFuncionarioExperienciaDto { IdFuncionario = 1, IsEfetivado = true }).IsEfetivado);
-        Assert.False(Mapper.Map<FuncionarioExperiencia>(new UpdateFuncionarioExperienciaDto { IsEfetivado = true }).IsEfetivado);
+        Assert.False(Mapper.Map<FuncionarioExperiencia>(new UpdateFuncionarioExperienciaDto()).IsEfetivado);
     }
 
     [Fact]
