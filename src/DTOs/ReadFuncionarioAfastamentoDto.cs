@@ -28,11 +28,11 @@ public class ReadFuncionarioAfastamentoDto
     {
         get
         {
-            // The includes are built from FuncionarioFeriasinstead of an afastamento entity, with
-            // Funcionario as the child to load for NomeCompletoFuncionario.
+            // The includes are built from FuncionarioAfastamento, with Funcionario as the child to
+            // load for NomeCompletoFuncionario.
             var ListaTiposFerias = new List<TipoEntidadeFilho>() { new TipoEntidadeFilho() { Tipo = typeof(Funcionario) } };
 
-            return EntidadeIncludes.GerarIncludes(typeof(FuncionarioFerias), ListaTiposFerias);
+            return EntidadeIncludes.GerarIncludes(typeof(FuncionarioAfastamento), ListaTiposFerias);
         }
     }
 }

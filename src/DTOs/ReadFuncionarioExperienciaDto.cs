@@ -50,7 +50,7 @@ namespace ValriRex.Foco.Backend.DTOs.DTOs
                         }
                     }
                 };
-                return EntidadeIncludes.GerarIncludes(typeof(FuncionarioFerias), listProp);
+                return EntidadeIncludes.GerarIncludes(typeof(FuncionarioExperiencia), listProp);
             }
         }
     }
