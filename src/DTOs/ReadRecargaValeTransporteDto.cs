@@ -82,7 +82,7 @@ namespace ValriRex.Foco.Backend.DTOs.DTOs
                 {
                     // Matching is by exact type, so a collection node has to name the full
                     // collection type, such as ICollection of the entity.
-                    var listaPropriedades = listaPropriedadesTipo.Cast<PropertyInfo>().Where(propertyInfo => tipoBusca.Tipo == propertyInfo.PropertyType);
+                    var listaPropriedades = listaPropriedadesTipo.Where(propertyInfo => tipoBusca.Tipo == propertyInfo.PropertyType);
 
                     foreach (var propertyInfo in listaPropriedades)
                     {

@@ -20,7 +20,7 @@ public class FuncionarioProfile : Profile
           // Every position-derived member checks the active position for null first. The nested
           // company, department and role lookups are not checked, so they must be loaded whenever
           // the active position is.
-          _ = CreateMap<Funcionario, ReadFuncionarioDto>()
+          CreateMap<Funcionario, ReadFuncionarioDto>()
              .ForMember(dest => dest.IdPosicao,
               opt => opt.MapFrom(src => src.FuncionarioPosicaoAtivoNavigation == null ? (int?)null : src.FuncionarioPosicaoAtivoNavigation.Idposicao))
               .ForMember(dest => dest.IdEmp,

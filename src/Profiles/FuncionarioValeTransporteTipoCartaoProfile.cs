@@ -31,7 +31,7 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
                         // The lambda reads the destination, so this only keeps the flag when
                         // mapping onto a loaded entity; mapping into a new object gives its
                         // default.
-                        return ((Funcionariovaletransportetipocartao) dest).Ativo;
+                        return dest.Ativo;
                     })
                 );
         }

@@ -29,7 +29,7 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
                     dest => dest.IsVisualizado,
                     opt => opt.MapFrom((src, dest) =>
                     {
-                        return src.IsVisualizado ?? ((Notificacao) dest).IsVisualizado;
+                        return src.IsVisualizado ?? dest.IsVisualizado;
                     })
                 );
         }

@@ -27,7 +27,7 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
                     dest => dest.Ativo,
                     opt => opt.MapFrom((src, dest) =>
                     {
-                        return ((Permissao)dest).Ativo;
+                        return dest.Ativo;
                     })
                 );
         }
