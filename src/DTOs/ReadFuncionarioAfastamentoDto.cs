@@ -30,9 +30,9 @@ public class ReadFuncionarioAfastamentoDto
         {
             // The includes are built from FuncionarioAfastamento, with Funcionario as the child to
             // load for NomeCompletoFuncionario.
-            var ListaTiposFerias = new List<TipoEntidadeFilho>() { new TipoEntidadeFilho() { Tipo = typeof(Funcionario) } };
+            var ListaTiposAfastamento = new List<TipoEntidadeFilho>() { new TipoEntidadeFilho() { Tipo = typeof(Funcionario) } };
 
-            return EntidadeIncludes.GerarIncludes(typeof(FuncionarioAfastamento), ListaTiposFerias);
+            return EntidadeIncludes.GerarIncludes(typeof(FuncionarioAfastamento), ListaTiposAfastamento);
         }
     }
 }

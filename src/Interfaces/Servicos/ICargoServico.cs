@@ -13,10 +13,7 @@ namespace ValriRex.Foco.Backend.DTOs.Interfaces.Servicos
     {
         RespostaPaginada<ReadCargoDto> Get(CargoFiltro? filtro = null, PaginacaoFiltroDto? paginaFiltroDto = null, CargoOrdenacao? cargoOrdenacao = null);
         ReadCargoDto GetById(int id);
-        /// <summary>
-        /// The parameter is named for departments but takes a position payload.
-        /// </summary>
-        Result<ReadCargoDto> Insert(CreateCargoDto createDepartamentoDto, int? idUsuario);
+        Result<ReadCargoDto> Insert(CreateCargoDto createCargoDto, int? idUsuario);
         Result<ReadCargoDto> Update(int id, UpdateCargoDto updateCargoDto, int? idUsuario);
     }
 }

@@ -12,10 +12,7 @@ namespace ValriRex.Foco.Backend.DTOs.Interfaces.Servicos
         ReadEmpresaCargoDto GetById(int id);
         RespostaPaginada<ReadEmpresaCargoDto> Get(EmpresaCargoFiltro? empresaCargoFiltro = null, PaginacaoFiltroDto? paginacaoFiltroDto = null);
         Result<ReadEmpresaCargoDto> Insert(CreateEmpresaCargoDto createEmpresaCargoDto, int? idUsuario);
-        /// <summary>
-        /// The parameter is named for create but carries an update payload.
-        /// </summary>
-        Result<ReadEmpresaCargoDto> Update(int idEmpresaCargo, UpdateEmpresaCargoDto createEmpresaCargoDto, int? idUsuario);
+        Result<ReadEmpresaCargoDto> Update(int idEmpresaCargo, UpdateEmpresaCargoDto updateEmpresaCargoDto, int? idUsuario);
         Result Delete(int id, int? idUsuario);
     }
 }

@@ -11,7 +11,7 @@ namespace ValriRex.Foco.Backend.DTOs.Interfaces.Servicos
     {
         ReadEmpresaDepartamentoDto GetById(int id);
         RespostaPaginada<ReadEmpresaDepartamentoDto> Get(EmpresaDepartamentoFiltro? empresaDepartamentoFiltro = null, PaginacaoFiltroDto? paginacaoFiltroDto = null);
-        Result<ReadEmpresaDepartamentoDto> Insert(CreateEmpresaDepartamentoDto createEmpresaCargoDto, int? idUsuario);
+        Result<ReadEmpresaDepartamentoDto> Insert(CreateEmpresaDepartamentoDto createEmpresaDepartamentoDto, int? idUsuario);
         Result Delete(int id, int? idUsuario);
     }
 }

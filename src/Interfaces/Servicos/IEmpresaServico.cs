@@ -19,10 +19,7 @@ namespace ValriRex.Foco.Backend.DTOs.Interfaces.Servicos
         IEnumerable<ReadEmpresaDto> Get(bool? ativo = null);
         ReadEmpresaDto GetById(int idEmp);
         Result<ReadEmpresaDto> Insert(CreateEmpresaDto createEmpresaDto, int? idUsuario);
-        /// <summary>
-        /// The id parameter is named idPerfil but identifies a company.
-        /// </summary>
-        Result<ReadEmpresaDto> Update(int idPerfil, UpdateEmpresaDto updateEmpresaDto, int? idUsuario);
-        Result Delete(int idPerfil, int? idUsuario);
+        Result<ReadEmpresaDto> Update(int idEmp, UpdateEmpresaDto updateEmpresaDto, int? idUsuario);
+        Result Delete(int idEmp, int? idUsuario);
     }
 }

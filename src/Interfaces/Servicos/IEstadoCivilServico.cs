@@ -9,6 +9,6 @@ namespace ValriRex.Foco.Backend.DTOs.Interfaces.Servicos
     public interface IEstadoCivilServico
     {
         IEnumerable<ReadEstadoCivilDto> GetTodos();
-        ReadEstadoCivilDto GetById(int idEstadoServico);
+        ReadEstadoCivilDto GetById(int idEstadoCivil);
     }
 }

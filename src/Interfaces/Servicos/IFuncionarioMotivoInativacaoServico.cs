@@ -14,8 +14,5 @@ public interface IFuncionarioMotivoInativacaoServico
     /// A null ativo passes no value for ativo, unlike true or false.
     /// </summary>
     IEnumerable<ReadFuncionarioMotivoInativacaoDto> GetTodos(bool? ativo = null);
-    /// <summary>
-    /// The parameter is named idMotivoDemissao though it looks up an inactivation reason by id.
-    /// </summary>
-    ReadFuncionarioMotivoInativacaoDto GetById(int idMotivoDemissao);
+    ReadFuncionarioMotivoInativacaoDto GetById(int idMotivoInativacao);
 }

@@ -16,9 +16,9 @@ public interface IFuncionarioPosicaoServico
     /// </summary>
     IEnumerable<ReadFuncionarioPosicaoDto> GetByIdFuncionario(int idFuncionario, FuncionarioPosicaoFiltro posicaoFiltro);
     /// <summary>
-    /// isAgendar is a flag passed with the create; the update's matching flag is named Agendar.
+    /// isAgendar is a flag passed with the create and with the update.
     /// </summary>
     Result<ReadFuncionarioPosicaoDto> Insert(CreateFuncionarioPosicaoDto createFuncionarioPosicaoDto, bool isAgendar, int? idUsuario);
-    Result<ReadFuncionarioPosicaoDto> Update(int idPosicao, UpdateFuncionarioPosicaoDto updateFuncionarioPosicaoDto, bool Agendar, int? idUsuario);
+    Result<ReadFuncionarioPosicaoDto> Update(int idPosicao, UpdateFuncionarioPosicaoDto updateFuncionarioPosicaoDto, bool isAgendar, int? idUsuario);
     Result Delete(int idPosicao, int? idUsuario);
 }

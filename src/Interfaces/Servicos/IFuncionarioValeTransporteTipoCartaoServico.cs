@@ -18,6 +18,6 @@ public interface IFuncionarioValeTransporteTipoCartaoServico
     /// <summary>
     /// Create and update return the stored card type inside a Result.
     /// </summary>
-    Result<ReadFuncionarioValeTransporteTipoCartaoDto> Insert(CreateFuncionarioValeTransporteTipoCartaoDto createtipoCartaoDto, int? idUsuario);
+    Result<ReadFuncionarioValeTransporteTipoCartaoDto> Insert(CreateFuncionarioValeTransporteTipoCartaoDto createTipoCartaoDto, int? idUsuario);
     Result<ReadFuncionarioValeTransporteTipoCartaoDto> Update(int id, UpdateFuncionarioValeTransporteTipoCartaoDto updateTipoCartaoDto, int? idUsuario);
 }
