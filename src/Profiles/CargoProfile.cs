@@ -10,7 +10,7 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
     /// </summary>
     public class CargoProfile : Profile
     {
-        // ConfiguraÓÐo das propriedades e seus comportamentos ao realizar os mapeamentos
+        // Configuração das propriedades e seus comportamentos ao realizar os mapeamentos
 
         public CargoProfile()
         {
@@ -18,8 +18,8 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
             // Read map renames Descricao to DescCargo and passes the company links through; a null
             // link collection stays null instead of becoming empty.
             CreateMap<Cargo, ReadCargoDto>()
-                // ForMember Ú utilizado para que ao efetuar o mapeamento eu altere
-                // o nome da propriedade do ResultCargoDto (que por padrÐo seria Cargo).
+                // ForMember é utilizado para que ao efetuar o mapeamento eu altere
+                // o nome da propriedade do ResultCargoDto (que por padrão seria Cargo).
 
                 .ForMember(dest => dest.DescCargo, opt => opt.MapFrom(
                                         src => src.Descricao))
@@ -27,11 +27,11 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
                 .ForMember(dest => dest.ListaEmpresaCargo, opt => opt.MapFrom(
                                         src => src.Empresacargos == null ? null : src.Empresacargos));
 
-            // DTOs -> Objetos, o mapeamento de uma propriedade com mesmo nome e tipo Ú realizada de forma automÃtica
+            // DTOs -> Objetos, o mapeamento de uma propriedade com mesmo nome e tipo é realizada de forma automática
             CreateMap<CreateCargoDto, Cargo>()
 
-                // ForMember Ú utilizado para que ao efetuar o mapeamento eu altere
-                // o nome da propriedade do ResultCargoDto (que por padrÐo seria Cargo).
+                // ForMember é utilizado para que ao efetuar o mapeamento eu altere
+                // o nome da propriedade do ResultCargoDto (que por padrão seria Cargo).
 
                 .ForMember(dest => dest.Descricao, opt => opt.MapFrom(
                                         src => src.DescCargo))
@@ -46,8 +46,8 @@ namespace ValriRex.Foco.Backend.DTOs.Profiles
             // can deactivate a role; links are replaced by the incoming list.
             CreateMap<UpdateCargoDto, Cargo>()
 
-                // ForMember Ú utilizado para que ao efetuar o mapeamento eu altere
-                // o nome da propriedade do ResultCargoDto (que por padrÐo seria Cargo).
+                // ForMember é utilizado para que ao efetuar o mapeamento eu altere
+                // o nome da propriedade do ResultCargoDto (que por padrão seria Cargo).
 
                 .ForMember(dest => dest.Descricao, opt => opt.MapFrom(
                                         src => src.DescCargo))
